@@ -1,0 +1,17 @@
+using ZALRELIN.Common;
+using System.Diagnostics.CodeAnalysis;
+using System.Diagnostics.Tracing;
+
+namespace ZALRELIN.UI.Register
+{
+    public enum TrialFormShowingType
+    {
+        PhoneDataOnly,
+        SocialAppsOnly,
+
+        /// <summary>
+        /// Covers both phone data and social apps; value 2.
+        /// </summary>
+        All,
+    }
+}
