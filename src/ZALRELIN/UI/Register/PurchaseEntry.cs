@@ -1,6 +1,3 @@
-using System.Diagnostics.CodeAnalysis;
-using System.Diagnostics.Tracing;
-using ZALRELIN.Common;
 namespace ZALRELIN.UI.Register
 {
     /// <summary>

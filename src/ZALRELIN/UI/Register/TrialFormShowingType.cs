@@ -1,7 +1,3 @@
-using ZALRELIN.Common;
-using System.Diagnostics.CodeAnalysis;
-using System.Diagnostics.Tracing;
-
 namespace ZALRELIN.UI.Register
 {
     public enum TrialFormShowingType

@@ -1,6 +1,3 @@
-using System.Diagnostics.Tracing;
-using System.Diagnostics.CodeAnalysis;
-using ZALRELIN.Common;
 namespace ZALRELIN.UI.Register
 {
     /// <summary>
